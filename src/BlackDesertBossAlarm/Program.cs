@@ -16,7 +16,7 @@ namespace BlackDesertBossAlarm
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
         }
-        public static void CopyResourceFile1(string fileName)
+        public static void CopyResourceFileAndPrintSize(string fileName)
         {
             Console.WriteLine("CopyResourceFile()");
 

@@ -36,15 +36,15 @@ namespace BlackDesertBossAlarm.Tests
         }
 
         [Fact]
-        public void CopyResourceFile1PrintsRealSize()
+        public void CopyResourceFileAndPrintSizeGivesRealSize()
         {
             File.Delete(PathOf("new.txt"));
 
-            var output = Output(() => Program.CopyResourceFile1("new.txt"));
+            var output = Output(() => Program.CopyResourceFileAndPrintSize("new.txt"));
 
             Assert.Equal(Alarms, File.ReadAllBytes(PathOf("new.txt")));
             Assert.Contains($"복사된 파일 크기: {Alarms.Length} bytes", output);
-            Assert.Contains(Error, Output(() => Program.CopyResourceFile1("missing/new.txt")));
+            Assert.Contains(Error, Output(() => Program.CopyResourceFileAndPrintSize("missing/new.txt")));
         }
 
         [Fact]
